@@ -35,6 +35,12 @@ internal class NapójZŁyżeczkąCukru(Napój napój) : NapójZDodatkiem(napój)
     public override string ToString() => napój.ToString() + " z łyżeczką cukru";
 }
 
+internal class NapójZeSzczyptąCynamonu(Napój napój) : NapójZDodatkiem(napój)
+{
+    public override decimal Cena() => napój.Cena() + 2;
+    public override string ToString() => napój.ToString() + " ze szczyptą cynamonu";
+}
+
 internal class NapójZCytryną(Napój napój, uint liczbaPlasterków) : NapójZDodatkiem(napój) 
 {
     /// <summary>

@@ -16,8 +16,8 @@ class Program
     {
         {
             // Each block scopes its drink separately.
-            var kawaZMlekiem = Menu.PrzygotujKawę(true, 2);
-            wyświetlInformacjęONapoju(kawaZMlekiem);
+            var kawaZCynamonemICukrem = Menu.PrzygotujKawę(true, 2);
+            wyświetlInformacjęONapoju(kawaZCynamonemICukrem);
         }
         {
             var herbatkaZimowa = Menu.PrzygotujHerbatęZimową();

@@ -48,7 +48,7 @@ namespace ALVAVIK.Barista {
                 // a zaczynamy od prawdziwej herbaty
                 new Herbata()
                 // argument charakterystyczny dla 
-                //NapójZeCytryną
+                //NapójZCytryną
                 ), 2));
         }
     } // Koniec klasy Menu

@@ -41,11 +41,11 @@ public class TestyKonsoli
 
     [Fact]
     public void DekoratorBaristyWypisujeKawęIHerbatęZimową() =>
-        Assert.Equal(NapojeBaristy, Uruchom("001_ALVAVIK/src/Dekorator", "Dekorator"));
+        Assert.Equal(NapojeBaristy, Uruchom("ALVAVIK/src/Dekorator", "Dekorator"));
 
     [Fact]
     public void KawiarniaWypisujeKawęIHerbatęZimową() =>
-        Assert.Equal(NapojeBaristy, Uruchom("002_Dekorator/src/Kawiarnia", "Kawiarnia"));
+        Assert.Equal(NapojeBaristy, Uruchom("Dekorator/src/Kawiarnia", "Kawiarnia"));
 
     [Fact]
     public void DekoratorKawiarniWypisujeHerbatęZimowąIKawę() =>
@@ -56,7 +56,7 @@ public class TestyKonsoli
             "Kawa z łyżeczką cukru z łyżeczką cukru",
             $"Cena: {9.90m} zł",
             "",
-        ], Uruchom("002_Dekorator/src/Dekorator", "Dekorator"));
+        ], Uruchom("Dekorator/src/Dekorator", "Dekorator"));
 
     [Fact]
     public void ObjętośćObuBibliotek()
